@@ -28,7 +28,7 @@ namespace DralaLio
 				// Any code without a case lands here, including close (99), which has no case of
 				// its own.
 				default:
-				returnValue = onDefault (); break;
+				returnValue = onDefault (e); break;
 			}
 			return (returnValue);
 		}
@@ -47,11 +47,9 @@ namespace DralaLio
 			MessageBox.Show ("click en Cancelar");
 			return (0);
 		}
-		public int onDefault ()
+		public int onDefault (ushort e)
 		{
-			// The number shown is the l21FrmPuestaEnMarchaEvent field, not the code passed to
-			// _processEvent, so a direct call with another code reports the field's value.
-			MessageBox.Show ("ERROR: NO PUEDO PROCESAR EL EVENTO NUMERO" + l21FrmPuestaEnMarchaEvent, caption, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+			MessageBox.Show ("ERROR: NO PUEDO PROCESAR EL EVENTO NUMERO" + e, caption, MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			return (0);
 		}
 	}
